@@ -56,14 +56,14 @@ namespace SpriteDesigner
         //======================================================================
         private void SaveIniFile()
         {
-            string fileName = this.GetUserDataPath();
+            string userDataPath = this.GetUserDataPath();
 
-            WritePrivateProfileString("Settings", "Inverted", bitmapEditor.Inverted.ToString(), fileName + "\\" + SETTINGS_FILE_NAME);
-            WritePrivateProfileString("Settings", "Computer", bitmapEditor.Computer, fileName + "\\" + SETTINGS_FILE_NAME);
-            WritePrivateProfileString("Settings", "ROMSelection", bitmapEditor.ROMSelection, fileName + "\\" + SETTINGS_FILE_NAME);
-            WritePrivateProfileString("Paths", "SaveAssemblerPath", bitmapEditor.SaveAssemblerPath, fileName + "\\" + SETTINGS_FILE_NAME);
-            WritePrivateProfileString("Paths", "SaveSpritePath", bitmapEditor.SaveSpritePath, fileName + "\\" + SETTINGS_FILE_NAME);
-            WritePrivateProfileString("Paths", "LoadSpritePath", bitmapEditor.LoadSpritePath, fileName + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Settings", "Inverted", bitmapEditor.Inverted.ToString(), userDataPath + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Settings", "Computer", bitmapEditor.Computer, userDataPath + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Settings", "ROMSelection", bitmapEditor.ROMSelection, userDataPath + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Paths", "SaveAssemblerPath", bitmapEditor.SaveAssemblerPath, userDataPath + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Paths", "SaveSpritePath", bitmapEditor.SaveSpritePath, userDataPath + "\\" + SETTINGS_FILE_NAME);
+            WritePrivateProfileString("Paths", "LoadSpritePath", bitmapEditor.LoadSpritePath, userDataPath + "\\" + SETTINGS_FILE_NAME);
         }
 
         //======================================================================
@@ -75,27 +75,27 @@ namespace SpriteDesigner
             int size = 1024;
             StringBuilder lpReturnedString = new StringBuilder(size);
 
-            string fileName = this.GetUserDataPath();
+            string userDataPath = this.GetUserDataPath();
 
-            GetPrivateProfileString("Settings", "Inverted", "false", lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Settings", "Inverted", "false", lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             // bool.Parse throws on any text other than True or False, so a hand-edited value would
             // stop loading. The written value comes from bool.ToString, which parses back.
             bitmapEditor.Inverted = bool.Parse(lpReturnedString.ToString());
 
-            GetPrivateProfileString("Settings", "Computer", "ZX81", lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Settings", "Computer", "ZX81", lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             bitmapEditor.Computer = lpReturnedString.ToString();
 
-            GetPrivateProfileString("Settings", "ROMSelection", "Edition 1 & 2", lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Settings", "ROMSelection", "Edition 1 & 2", lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             bitmapEditor.ROMSelection = lpReturnedString.ToString();
 
             // When a path has not been saved yet, it defaults to the settings folder itself.
-            GetPrivateProfileString("Paths", "SaveAssemblerPath", fileName, lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Paths", "SaveAssemblerPath", userDataPath, lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             bitmapEditor.SaveAssemblerPath = lpReturnedString.ToString();
 
-            GetPrivateProfileString("Paths", "SaveSpritePath", fileName, lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Paths", "SaveSpritePath", userDataPath, lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             bitmapEditor.SaveSpritePath = lpReturnedString.ToString();
 
-            GetPrivateProfileString("Paths", "LoadSpritePath", fileName, lpReturnedString, size, fileName + "\\" + SETTINGS_FILE_NAME);
+            GetPrivateProfileString("Paths", "LoadSpritePath", userDataPath, lpReturnedString, size, userDataPath + "\\" + SETTINGS_FILE_NAME);
             bitmapEditor.LoadSpritePath = lpReturnedString.ToString();
         }
 
