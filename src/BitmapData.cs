@@ -14,7 +14,7 @@ namespace SpriteDesigner
         public const int numberPixelsPerByte = 8;
 
         public const int numberLines = numberRows * numberLinesPerRow;
-        public const int numberColumns = 32 / numberPixelsPerByte;
+        public const int numberColumns = numberPixelsAcross / numberPixelsPerByte;
         public const int numberPixelsAcross = 32;
 
         // Storage for bitmap data
