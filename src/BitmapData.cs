@@ -130,7 +130,6 @@ namespace SpriteDesigner
             {
                 for (int inCol = 0; inCol < numberColumns * numberPixelsPerByte; inCol++)
                 {
-                    int inLineNum = inLine;
                     int inColNum = inCol / numberPixelsPerByte;
                     // Column index 0 is the leftmost pixel and maps to bit 7 of byte 0, so bit
                     // positions count down as x rises: x = 10 is byte 1, bit 5.
@@ -143,7 +142,7 @@ namespace SpriteDesigner
                     int outPos = (numberPixelsPerByte - 1) - (outCol % numberPixelsPerByte);
                     // Writes go to a separate buffer because every output pixel comes from another
                     // place. Writing in place would overwrite pixels before they are read.
-                    SetBitmapPixel(workingBitmapBytes, outLine, outColNum, outPos, GetPixel(inLineNum, inColNum, inPos));
+                    SetBitmapPixel(workingBitmapBytes, outLine, outColNum, outPos, GetPixel(inLine, inColNum, inPos));
                 }
             }
             // The result is copied byte by byte into the existing array rather than swapping
@@ -165,7 +164,6 @@ namespace SpriteDesigner
             {
                 for (int inCol = 0; inCol < numberColumns * numberPixelsPerByte; inCol++)
                 {
-                    int inLineNum = inLine;
                     int inColNum = inCol / numberPixelsPerByte;
                     int inPos = (numberPixelsPerByte - 1) - (inCol % numberPixelsPerByte);
                     // Turning anticlockwise, input column x becomes output line 31 - x, and input
@@ -175,7 +173,7 @@ namespace SpriteDesigner
                     int outCol = inLine;
                     int outColNum = outCol / numberPixelsPerByte;
                     int outPos = (numberPixelsPerByte - 1) - (outCol % numberPixelsPerByte);
-                    SetBitmapPixel(workingBitmapBytes, outLine, outColNum, outPos, GetPixel(inLineNum, inColNum, inPos));
+                    SetBitmapPixel(workingBitmapBytes, outLine, outColNum, outPos, GetPixel(inLine, inColNum, inPos));
                 }
             }
             for (int line = 0; line < numberLines; line++)
