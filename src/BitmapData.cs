@@ -301,17 +301,17 @@ namespace SpriteDesigner
         {
             for (int line = 0; line < numberLines; line++)
             {
-                for (int pos = 1; pos < numberPixelsPerByte * numberColumns; pos++)
+                for (int x = 1; x < numberPixelsPerByte * numberColumns; x++)
                 {
-                    // pos is the x coordinate from 0 to 31, with x 0 at bit 7. pos >> 3 gives the
-                    // byte and 7 - (pos & 7) gives the bit, so x = 9 is byte 1, bit 6.
-                    int outCol = pos >> 3;
-                    int outPos = 7 - (pos & 7);
-                    int inColNum = (pos - 1) >> 3;
-                    int inPosNum = 7 - ((pos - 1) & 7);
+                    // x is the coordinate from 0 to 31, with x 0 at bit 7. x >> 3 gives the
+                    // byte and 7 - (x & 7) gives the bit, so x = 9 is byte 1, bit 6.
+                    int inColNum = x >> 3;
+                    int inPos = 7 - (x & 7);
+                    int outColNum = (x - 1) >> 3;
+                    int outPos = 7 - ((x - 1) & 7);
                     // Pixel x moves to x - 1. Going left to right means each target has already
                     // been read, and pixel 0 is dropped.
-                    SetPixel(line, inColNum, inPosNum, GetPixel(line, outCol, outPos));
+                    SetPixel(line, outColNum, outPos, GetPixel(line, inColNum, inPos));
                 }
             }
             for (int line = 0; line < numberLines; line++)
@@ -328,13 +328,13 @@ namespace SpriteDesigner
             {
                 // The loop starts at x = 30 and goes down, so that pixel x moves to x + 1 before
                 // that pixel is itself overwritten. Pixel 31 is dropped.
-                for (int pos = (numberPixelsPerByte * numberColumns) - 2; pos >= 0; pos--)
+                for (int x = (numberPixelsPerByte * numberColumns) - 2; x >= 0; x--)
                 {
-                    int outCol = pos >> 3;
-                    int outPos = 7 - (pos & 7);
-                    int inColNum = (pos + 1) >> 3;
-                    int inPosNum = 7 - ((pos + 1) & 7);
-                    SetPixel(line, inColNum, inPosNum, GetPixel(line, outCol, outPos));
+                    int inColNum = x >> 3;
+                    int inPos = 7 - (x & 7);
+                    int outColNum = (x + 1) >> 3;
+                    int outPos = 7 - ((x + 1) & 7);
+                    SetPixel(line, outColNum, outPos, GetPixel(line, inColNum, inPos));
                 }
             }
             for (int line = 0; line < numberLines; line++)
